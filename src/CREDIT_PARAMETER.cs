@@ -1,0 +1,30 @@
+namespace KendoWithChart.Models
+{
+    using System;
+    
+    /// <summary>
+    /// One row holds credit limit factors for a single counterparty within a client and plan.
+    /// </summary>
+    public class CREDIT_PARAMETER
+    {
+        public decimal CREDIT_PARAMETER_ID { get; set; }
+        public decimal CLIENT_ID { get; set; }
+        public decimal PLAN_ID { get; set; }
+        public Nullable<System.DateTime> REPORT_DATE { get; set; }
+        public decimal COUNTERPARTY_ID { get; set; }
+        public Nullable<decimal> EXPECTED_CREDIT_LIMIT_FACTOR { get; set; }
+        public Nullable<decimal> EXPOSURE_HORIZON { get; set; }
+        public Nullable<decimal> PEAK_CREDIT_LIMIT_FACTOR { get; set; }
+        public string CREATE_USER_ID { get; set; }
+        public Nullable<System.DateTime> CREATE_TIMESTAMP { get; set; }
+        public string UPDATE_USER_ID { get; set; }
+        public Nullable<System.DateTime> UPDATE_TIMESTAMP { get; set; }
+        public string VALID_DATA_FLAG { get; set; }
+    
+        /// <summary>
+        /// Navigation to the counterparty named by COUNTERPARTY_ID; virtual so Entity Framework can
+        /// load it lazily.
+        /// </summary>
+        public virtual COUNTERPARTY COUNTERPARTY { get; set; }
+    }
+}
