@@ -1,0 +1,51 @@
+using System.Collections.Specialized;
+using System.Web;
+
+namespace KendoWithChart.Tests
+{
+    /// <summary>
+    /// The parts of a request that routing and the controller read: the application-relative path
+    /// and the query string.
+    /// </summary>
+    public class FakeHttpContext : HttpContextBase
+    {
+        private readonly FakeHttpRequest request;
+
+        public FakeHttpContext(string path, NameValueCollection queryString)
+        {
+            request = new FakeHttpRequest(path, queryString);
+        }
+
+        public override HttpRequestBase Request
+        {
+            get { return request; }
+        }
+
+        private class FakeHttpRequest : HttpRequestBase
+        {
+            private readonly string path;
+            private readonly NameValueCollection queryString;
+
+            public FakeHttpRequest(string path, NameValueCollection queryString)
+            {
+                this.path = path;
+                this.queryString = queryString;
+            }
+
+            public override string AppRelativeCurrentExecutionFilePath
+            {
+                get { return path; }
+            }
+
+            public override string PathInfo
+            {
+                get { return ""; }
+            }
+
+            public override NameValueCollection QueryString
+            {
+                get { return queryString; }
+            }
+        }
+    }
+}
