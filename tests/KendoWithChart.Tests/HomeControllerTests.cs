@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using System.Configuration;
-using System.Data.Entity.Core.EntityClient;
 using System.IO;
 using System.Linq;
 using System.Web.Mvc;
@@ -26,10 +24,9 @@ namespace KendoWithChart.Tests
         /// </summary>
         private static void LoadPositions()
         {
-            string connectionString = new EntityConnectionStringBuilder(
-                ConfigurationManager.ConnectionStrings["FM_Entities"].ConnectionString).ProviderConnectionString;
-            using (NpgsqlConnection connection = new NpgsqlConnection(connectionString))
+            using (FM_Entities db = new FM_Entities())
             {
+                NpgsqlConnection connection = (NpgsqlConnection)db.Database.Connection;
                 connection.Open();
                 new NpgsqlCommand("DROP TABLE IF EXISTS \"FUND_ADMIN_POSITION\"", connection).ExecuteNonQuery();
                 new NpgsqlCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FUND_ADMIN_POSITION.sql")), connection).ExecuteNonQuery();
