@@ -2,7 +2,6 @@ using System;
 using System.Collections.Specialized;
 using System.Linq;
 using System.Web.Mvc;
-using System.Web.Routing;
 using Kendo.Mvc.UI;
 using KendoWithChart.Controllers;
 using Xunit;
@@ -17,12 +16,7 @@ namespace KendoWithChart.Tests
             GlobalFilterCollection filters = new GlobalFilterCollection();
             MvcApplication.RegisterGlobalFilters(filters);
 
-            RouteData routeData = new RouteData();
-            routeData.Values["controller"] = "Home";
-            routeData.Values["action"] = "Index";
-            HomeController controller = new HomeController();
-            NameValueCollection queryString = new NameValueCollection { { "grid-sort", "CLOSE_OF_BUSINESS_DATE" } };
-            controller.ControllerContext = new ControllerContext(new FakeHttpContext("~/", queryString), routeData, controller);
+            HomeController controller = HomeControllerTests.Controller(new NameValueCollection { { "grid-sort", "CLOSE_OF_BUSINESS_DATE" } });
             Exception thrown = Assert.ThrowsAny<Exception>(() => controller.Index(new DataSourceRequest()));
 
             ExceptionContext context = new ExceptionContext(controller.ControllerContext, thrown);

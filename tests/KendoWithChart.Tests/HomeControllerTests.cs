@@ -58,11 +58,22 @@ namespace KendoWithChart.Tests
             }
         }
 
+        /// <summary>
+        /// A HomeController for a request to / with this query string, routed to Home/Index.
+        /// </summary>
+        internal static HomeController Controller(NameValueCollection queryString)
+        {
+            RouteData routeData = new RouteData();
+            routeData.Values["controller"] = "Home";
+            routeData.Values["action"] = "Index";
+            HomeController controller = new HomeController();
+            controller.ControllerContext = new ControllerContext(new FakeHttpContext("~/", queryString), routeData, controller);
+            return controller;
+        }
+
         private static ViewResult Index(NameValueCollection queryString)
         {
-            HomeController controller = new HomeController();
-            controller.ControllerContext = new ControllerContext(new FakeHttpContext("~/", queryString), new RouteData(), controller);
-            return (ViewResult)controller.Index(new DataSourceRequest());
+            return (ViewResult)Controller(queryString).Index(new DataSourceRequest());
         }
 
         private static void AssertDay(int d, FundAdminPositionDailyView row)
