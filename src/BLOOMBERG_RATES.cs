@@ -9,9 +9,9 @@ namespace KendoWithChart.Models
     public class BLOOMBERG_RATES
     {
         /// <summary>
-        /// The key property is declared nullable.
+        /// The key property, which is never null.
         /// </summary>
-        public decimal? ID { get; set; }
+        public decimal ID { get; set; }
         public Nullable<System.DateTime> BLMG_DATE { get; set; }
         public Nullable<decimal> CURVEID { get; set; }
         public Nullable<decimal> T1D { get; set; }
@@ -42,8 +42,8 @@ namespace KendoWithChart.Models
         public Nullable<decimal> T50Y { get; set; }
         public Nullable<System.DateTime> CLOSE_OF_BUSINESS_DATE { get; set; }
         /// <summary>
-        /// LAST_MODIFIED_DATE is the only non-nullable field here. If it is never set, it keeps
-        /// DateTime.MinValue and is saved that way.
+        /// LAST_MODIFIED_DATE is the only non-nullable field here besides the key. If it is never
+        /// set, it keeps DateTime.MinValue and is saved that way.
         /// </summary>
         public System.DateTime LAST_MODIFIED_DATE { get; set; }
     }
