@@ -70,21 +70,21 @@ namespace KendoWithChart.Controllers
         /// </summary>
         private IEnumerable<FundAdminPositionDailyView> GetFundAdminPosition([DataSourceRequest] DataSourceRequest request)
         {
-            string sortFiled = "CLOSE_OF_BUSINESS_DATE";
+            string sortField = "CLOSE_OF_BUSINESS_DATE";
             string sortDir = "desc";
            // /grid-sort=CLOSE_OF_BUSINESS_DATE-desc&grid-page=3
             string sortPara = Request.QueryString["grid-sort"];
             string pagePara = Request.QueryString["grid-page"];
-            string[] strSortFiled;
+            string[] strSortField;
 
             if ((sortPara != null && sortPara != ""))
             {
              // The value is expected as field-dash-direction, so a value without a dash makes
-             // strStortFiled[1] throw. The parsed field and direction are not used by the query
+             // strSortField[1] throw. The parsed field and direction are not used by the query
              // below, which always sorts by date descending.
-             strSortFiled = sortPara.Split('-');
-             sortFiled = strSortFiled[0];
-             sortDir = strSortFiled[1];
+             strSortField = sortPara.Split('-');
+             sortField = strSortField[0];
+             sortDir = strSortField[1];
 
             }
 
